@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.IO.Ports;
-using XTYF_Tools;
-using Util;
-using Comm;
+using XTYF.Tools;
 
 namespace _CalleZa
 {

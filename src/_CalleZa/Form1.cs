@@ -2,7 +2,7 @@ using System.Windows.Forms;
 using System.Net.Sockets;
 using System.IO.Ports;
 using SolletixPC;
-using XTYFTools;
+using XTYF.Tools;
 using System.Data;
 
 
