@@ -654,12 +654,11 @@ namespace _CalleZa
             // Calling Translate again with the same selection leaves them as they are.
             if (lastLbl_LanguageText != this.lbl_Language.Text)
             {
-                // For these controls the current caption text itself is the lookup key, and the
-                // language index is the literal 1 rather than cmb_Language.SelectedIndex. The
-                // result depends on how S.TranslateByChinses treats that key and that index.
-                this.lbl_tag.Text = S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, lastLbl_tagText, 1);
-                this.connMeter_btn.Text = S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, lastConnMeter_btnText, 1);
-                this.serialConn_btn.Text = S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, lastSerialConn_btnText, 1);
+                // For these controls the Chinese key of the current caption is the lookup key, so
+                // that a caption shown in English comes back to Chinese too.
+                this.lbl_tag.Text = S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, ChineseKey(lastLbl_tagText), cmb_Language.SelectedIndex);
+                this.connMeter_btn.Text = S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, ChineseKey(lastConnMeter_btnText), cmb_Language.SelectedIndex);
+                this.serialConn_btn.Text = S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, ChineseKey(lastSerialConn_btnText), cmb_Language.SelectedIndex);
             } 
 
 
@@ -691,10 +690,9 @@ namespace _CalleZa
             parity_cmb.DisplayMember = "name";
             parity_cmb.ValueMember = "value";
 
-            // cmb_w_parity is bound to the same table instance t as parity_cmb. On one form with a
-            // shared BindingContext, the two controls share a position, so picking an entry in one
-            // can move the other. Give one of them its own table if they need to be independent.
-            cmb_w_parity.DataSource = t;
+            // cmb_w_parity gets its own copy of table t: bound to the same instance on one form,
+            // the two controls would share a position, and picking an entry in one would move the other.
+            cmb_w_parity.DataSource = t.Copy();
             cmb_w_parity.DisplayMember = "name";
             cmb_w_parity.ValueMember = "value";
 

@@ -32,7 +32,7 @@ namespace CalleZa.Tests
                 Assert.Equal("Read meter parameters", host.Get<TabPage>("tp_read").Text);
                 Assert.Equal("Connect", host.Get<Button>("connMeter_btn").Text);
                 Assert.Equal("Not connected", host.Get<Label>("lbl_tag").Text);
-                Assert.Empty(ChineseCaptions(host.Form).Where(t => t != "cmb_Language: 中文"));
+                Assert.Equal(new[] { "cmb_Language: 中文" }, ChineseCaptions(host.Form));
                 language.SelectedIndex = 0;
                 Assert.Equal("读取电表参数", host.Get<TabPage>("tp_read").Text);
                 Assert.Equal("连 接", host.Get<Button>("connMeter_btn").Text);
@@ -48,7 +48,7 @@ namespace CalleZa.Tests
                 var list = c as ComboBox;
                 if (list != null)
                 {
-                    texts.AddRange(Enumerable.Range(0, list.Items.Count).Select(list.GetItemText));
+                    texts.AddRange(list.Items.Cast<object>().Select(list.GetItemText));
                 }
                 var grid = c as DataGridView;
                 if (grid != null)
