@@ -20,6 +20,13 @@ namespace _CalleZa
             cmb_xieyi.SelectedIndex = 0;
             cmb_Password.SelectedIndex = 0;
             lbl_tag.Text = Caption("未连接");
+            btn_timeout.Click += btn_timeout_Click;
+            iAddrClear_lbl.LinkClicked += iAddrClear_lbl_LinkClicked;
+            foreach (DataGridView grid in new[] { dgv_w_WorkingDayRateTable, dgv_w_WeekendRateTable, dgv_w_HolidayRateTable })
+            {
+                grid.Rows.Add(8);
+            }
+            dgv_w_holidayTable.Rows.Add(14);
         }
 
         /// <summary>The caption of a Chinese key in the language chosen now.</summary>

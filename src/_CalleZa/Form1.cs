@@ -42,6 +42,8 @@ namespace _CalleZa
             // The key "确定" is shared with other confirm captions. Changing its dictionary entry
             // changes all of them at once.
             this.btn_timeout.Text = S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "确定", cmb_Language.SelectedIndex);
+            this.custKey_lbl.Text = S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "密钥:", cmb_Language.SelectedIndex);
+            this.lbl_timeout.Text = S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "超时(秒):", cmb_Language.SelectedIndex);
 
             this.rdb_address.Text = S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "输入地址", cmb_Language.SelectedIndex);
             this.iAddrClear_lbl.Text = S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "清除", cmb_Language.SelectedIndex);
