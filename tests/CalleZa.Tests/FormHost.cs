@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using _CalleZa;
@@ -32,8 +33,37 @@ namespace CalleZa.Tests
 
         public void Click(string buttonName)
         {
-            Get<Button>(buttonName).PerformClick();
+            Button button = Get<Button>(buttonName);
+            for (Control c = button; c != null; c = c.Parent)
+            {
+                if (c is TabPage)
+                {
+                    ((TabControl)c.Parent).SelectedTab = (TabPage)c;
+                }
+            }
+            button.PerformClick();
             Application.DoEvents();
+        }
+
+        /// <summary>Connects over TCP to the port on this machine, as a user would.</summary>
+        public void Connect(int port)
+        {
+            Get<TextBox>("txt_MeterIP").Text = "127.0.0.1";
+            Get<NumericUpDown>("meterPort_nud").Value = port;
+            Click("connMeter_btn");
+        }
+
+        /// <summary>Ticks the boxes, opens their page and sends; gives the result lines.</summary>
+        public string[] Send(string page, params string[] boxes)
+        {
+            Get<TabControl>("tab_operation").SelectedTab = Get<TabPage>(page);
+            foreach (string box in boxes)
+            {
+                Box(box).Checked = true;
+            }
+            Get<RichTextBox>("result_rtx").Clear();
+            Click("send_btn");
+            return Get<RichTextBox>("result_rtx").Lines.Where(line => line.Length > 0).ToArray();
         }
 
         public void Dispose()
