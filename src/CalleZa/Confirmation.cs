@@ -12,6 +12,24 @@ namespace CalleZa
 	/// </summary>
 	public class Confirmation : Form
 	{
+		public Confirmation(uint messageId)
+		{
+			bool initialized = false;
+			try
+			{
+				InitializeComponent();
+				LBL_DISPMSG.Text = MessageTable.Get(messageId);
+				initialized = true;
+			}
+			finally
+			{
+				if (!initialized)
+				{
+					base.Dispose(true);
+				}
+			}
+		}
+
 		[DebuggerNonUserCode]
 		protected override void Dispose(bool disposing)
 		{

@@ -1697,12 +1697,31 @@ namespace CalleZa
 			}
 		}
 
+		/// <summary>
+		/// Leaves in Module1 the zero-based indexes of the enabled ticked boxes, the boxes that
+		/// disp_DownloadBtn counts.
+		/// </summary>
+		private void make_DownloadInfo()
+		{
+			List<int> indexes = new List<int>();
+			for (int i = 0; i < this.checkBoxes.Count; i++)
+			{
+				if (this.checkBoxes[i].Enabled && this.checkBoxes[i].Checked)
+				{
+					indexes.Add(i);
+				}
+			}
+			Module1.DownloadProfileIndexes = indexes.ToArray();
+		}
+
 		private void Download_FormClosed(object sender, FormClosedEventArgs e)
 		{
 			// Resets the application-wide wait cursor, which would otherwise stay on if the dialog
 			// closes while names are still loading.
 			Application.UseWaitCursor = false;
 		}
+
+		private delegate void UpdateProfileNameDelegate(int index, string name);
 
 		/// <summary>
 		/// Starts false, so before any progress event arrives, ticking a box can enable the button.

@@ -73,5 +73,13 @@ namespace CalleZa
                 }
             }
         }
+
+        /// <summary>
+        /// Leaves the chosen file's full path in Module1 for the caller.
+        /// </summary>
+        private void make_UpdateInfo()
+        {
+            Module1.FirmwareFilePath = gpFilePathName_firm;
+        }
     }
 }

@@ -10,6 +10,25 @@ namespace CalleZa
 	/// </summary>
 	public class GarriRoError : Form
 	{
+		public GarriRoError(uint titleId, uint messageId)
+		{
+			bool initialized = false;
+			try
+			{
+				InitializeComponent();
+				Text = MessageTable.Get(titleId);
+				LBL_DISPMSG.Text = MessageTable.Get(messageId);
+				initialized = true;
+			}
+			finally
+			{
+				if (!initialized)
+				{
+					base.Dispose(true);
+				}
+			}
+		}
+
 		[DebuggerNonUserCode]
 		protected override void Dispose(bool disposing)
 		{
