@@ -191,15 +191,15 @@ namespace _CalleZa
                 }
                 else if (modbus)
                 {
-                    ulong number;
+                    ulong number = 0;
                     if (!rdb_broadcastAddress.Checked && (!ulong.TryParse(txt_address.Text, out number) || number < 1 || number > 247))
                     {
                         problem = "地址无效";
                     }
-                    unit = rdb_broadcastAddress.Checked ? (byte)0 : (byte)ulong.Parse(txt_address.Text);
+                    unit = (byte)number;
                     if (unit == 0 && !writing)
                     {
-                        problem = "广播地址只能写";
+                        problem = problem ?? "广播地址只能写";
                     }
                 }
                 else

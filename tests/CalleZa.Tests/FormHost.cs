@@ -45,6 +45,17 @@ namespace CalleZa.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Opens the window and connects to the stand-in at address 000000000001 in the protocol, AES off.</summary>
+        public static FormHost Connected(StandIn meter, int protocol)
+        {
+            var host = new FormHost();
+            host.Get<TextBox>("txt_address").Text = "000000000001";
+            host.Get<CheckBox>("inUseAES_chk").Checked = false;
+            host.Get<ComboBox>("cmb_xieyi").SelectedIndex = protocol;
+            host.Connect(meter.Port);
+            return host;
+        }
+
         /// <summary>Connects over TCP to the port on this machine, as a user would.</summary>
         public void Connect(int port)
         {

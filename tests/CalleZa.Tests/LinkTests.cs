@@ -102,6 +102,9 @@ namespace CalleZa.Tests
                 host.Get<LinkLabel>("iAddrClear_lbl").GetType().GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic)
                     .Invoke(host.Get<LinkLabel>("iAddrClear_lbl"), new object[] { new LinkLabelLinkClickedEventArgs(null) });
                 Assert.Equal("", host.Get<TextBox>("txt_address").Text);
+                host.Get<ComboBox>("cmb_xieyi").SelectedIndex = 1;
+                host.Send("tp_read");
+                Assert.Equal("地址无效", host.Get<Label>("lbl_tag").Text);
             }
         }
 
@@ -110,11 +113,8 @@ namespace CalleZa.Tests
         {
             var data = Parameters.Concat(Enumerable.Range(1, 14).Select(n => "040300" + n.ToString("X2") + (n == 1 ? " 03010500" : " 00000000")));
             using (var meter = new StandIn(null, data.ToArray()))
-            using (var host = new FormHost())
+            using (var host = FormHost.Connected(meter, 0))
             {
-                host.Get<TextBox>("txt_address").Text = "000000000001";
-                host.Get<CheckBox>("inUseAES_chk").Checked = false;
-                host.Connect(meter.Port);
                 string[] lines = host.Send("tp_read", "chk_r_temp", "chk_r_SerialNumber", "chk_r_SoftVersion", "chk_r_datetime",
                     "chk_r_buadrate", "chk_r_parity", "chk_r_holidayTable");
                 Assert.Equal(new[]

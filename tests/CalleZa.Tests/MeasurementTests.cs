@@ -6,21 +6,11 @@ namespace CalleZa.Tests
 {
     public class MeasurementTests
     {
-        private static FormHost Connected(StandIn meter, int protocol)
-        {
-            var host = new FormHost();
-            host.Get<TextBox>("txt_address").Text = "000000000001";
-            host.Get<CheckBox>("inUseAES_chk").Checked = false;
-            host.Get<ComboBox>("cmb_xieyi").SelectedIndex = protocol;
-            host.Connect(meter.Port);
-            return host;
-        }
-
         [Fact]
         public void InstantaneousValuesShowDecimalsSignUnitAndDemandTime()
         {
             using (var meter = new StandIn(null, "02010100 5023", "02020100 341280", "02030000 563412", "02060000 8709", "01150000 0050013008011226"))
-            using (var host = Connected(meter, 0))
+            using (var host = FormHost.Connected(meter, 0))
             {
                 Assert.Equal(new[]
                 {
@@ -39,7 +29,7 @@ namespace CalleZa.Tests
         public void TariffEnergiesOfEachPageReadOverModbus()
         {
             using (var meter = new StandIn(null, "R4096 1234 5678", "R4114 8000 0500", "R4236 0000 0123", "R4376 8000 0001"))
-            using (var host = Connected(meter, 1))
+            using (var host = FormHost.Connected(meter, 1))
             {
                 Assert.Equal(new[] { "T1正向有功总电量: 123456.78 kWh", "T2有功总电量: -5.00 kWh" },
                     host.Send("tp_readElectric", "chk_r_T1positiveTotalActivePower", "chk_r_T2totalActivePower"));
@@ -53,7 +43,7 @@ namespace CalleZa.Tests
         public void SelectAllThenSendReadsTheWholeTotalEnergyPage()
         {
             using (var meter = new StandIn(null, "00010000 00000100", "00440000 50020000", "02803103 00030080"))
-            using (var host = Connected(meter, 0))
+            using (var host = FormHost.Connected(meter, 0))
             {
                 string[] lines = host.Send("tp_readSumElectric", "checkBox4");
                 Assert.Equal(64, lines.Length);
