@@ -83,8 +83,8 @@ namespace CalleZa
 
 		/// <summary>
 		/// Progress callback for the profile name load. It may be raised off the UI thread, hence
-		/// the Invoke below. Running updates one box and marks loading. Completed and Error only
-		/// clear the loading flag, and any other status is ignored.
+		/// the Invoke below. Running updates one box and marks loading. Completed and Error clear
+		/// the loading flag and re-evaluate the download button, and any other status is ignored.
 		/// </summary>
 		public void OnProfileNameProgress(object sender, ProfileNameProgressEventArgs e)
 		{
@@ -105,9 +105,17 @@ namespace CalleZa
 				}
 				else
 				{
-					// Clearing the flag does not run disp_DownloadBtn. The button only picks up
-					// the new state on the next checkbox change.
 					this.isLoadingProfileNames = false;
+				}
+				// Boxes ticked while names were loading count now, without waiting for the next
+				// checkbox change.
+				if (base.InvokeRequired)
+				{
+					base.Invoke(new MethodInvoker(this.disp_DownloadBtn));
+				}
+				else
+				{
+					this.disp_DownloadBtn();
 				}
 				return;
 			}

@@ -153,9 +153,12 @@ namespace CalleZa.Tests
 			Send(ProgressEventStatus.Running, 0, "A");
 			DialogUser.Click(Box("00"));
 			Assert.False(ButtonOn);
-			Send(ProgressEventStatus.Error);
-			Assert.False(ButtonOn);
+			Send(ProgressEventStatus.Completed);
+			Assert.True(ButtonOn);
+			Send(ProgressEventStatus.Running, 1, "B");
 			DialogUser.Click(Box("01"));
+			Assert.False(ButtonOn);
+			Send(ProgressEventStatus.Error);
 			Assert.True(ButtonOn);
 			DialogUser.Click(Box("00"));
 			DialogUser.Click(Box("01"));
