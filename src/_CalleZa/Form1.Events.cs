@@ -156,6 +156,7 @@ namespace _CalleZa
             send_btn.Enabled = tab_operation.SelectedTab != tp_tariff && IsConnected;
         }
 
+        // The three handlers below are wired by the designer; no job acts on these clicks.
         private void parity_lbl_Click(object sender, EventArgs e)
         {
         }
