@@ -3,18 +3,18 @@
 /// </summary>
 public class NamedValue<T>
 {
-	private string Name_xf;
-	private T Value_xf;
+	private string name;
+	private T value;
 
 	public string Name
 	{
 		get
 		{
-			return Name_xf;
+			return name;
 		}
 		set
 		{
-			Name_xf = value;
+			name = value;
 		}
 	}
 
@@ -22,11 +22,11 @@ public class NamedValue<T>
     {
         get
         {
-			return Value_xf;
+			return this.value;
 		}
         set
         {
-			Value_xf = value;
+			this.value = value;
 		}
 	}
 
@@ -36,7 +36,7 @@ public class NamedValue<T>
 
     public NamedValue(string name, T value)
     {
-		Name_xf = name;
-		Value_xf = value;
+		this.name = name;
+		this.value = value;
 	}
 } // NamedValue class

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 
 /// <summary>
 /// The constructor leaves the public fields at defaults: Name null, Index 0.

@@ -1256,212 +1256,212 @@ namespace CalleZa
 		private void disp_DownloadBtn()
 		{
 			// A byte is enough, since at most 50 boxes can be counted.
-			byte b = 0;
+			byte ticked = 0;
 			// A disabled box is skipped even when ticked, since a group or overall box can tick
 			// it.
-			if ((this.CHKBOX_Profile_00.Enabled && this.CHKBOX_Profile_00.Checked))
+			if (this.CHKBOX_Profile_00.Enabled && this.CHKBOX_Profile_00.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_01.Enabled && this.CHKBOX_Profile_01.Checked))
+			if (this.CHKBOX_Profile_01.Enabled && this.CHKBOX_Profile_01.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_02.Enabled && this.CHKBOX_Profile_02.Checked))
+			if (this.CHKBOX_Profile_02.Enabled && this.CHKBOX_Profile_02.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_03.Enabled && this.CHKBOX_Profile_03.Checked))
+			if (this.CHKBOX_Profile_03.Enabled && this.CHKBOX_Profile_03.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_04.Enabled && this.CHKBOX_Profile_04.Checked))
+			if (this.CHKBOX_Profile_04.Enabled && this.CHKBOX_Profile_04.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_05.Enabled && this.CHKBOX_Profile_05.Checked))
+			if (this.CHKBOX_Profile_05.Enabled && this.CHKBOX_Profile_05.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_06.Enabled && this.CHKBOX_Profile_06.Checked))
+			if (this.CHKBOX_Profile_06.Enabled && this.CHKBOX_Profile_06.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_07.Enabled && this.CHKBOX_Profile_07.Checked))
+			if (this.CHKBOX_Profile_07.Enabled && this.CHKBOX_Profile_07.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_08.Enabled && this.CHKBOX_Profile_08.Checked))
+			if (this.CHKBOX_Profile_08.Enabled && this.CHKBOX_Profile_08.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_09.Enabled && this.CHKBOX_Profile_09.Checked))
+			if (this.CHKBOX_Profile_09.Enabled && this.CHKBOX_Profile_09.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_10.Enabled && this.CHKBOX_Profile_10.Checked))
+			if (this.CHKBOX_Profile_10.Enabled && this.CHKBOX_Profile_10.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_11.Enabled && this.CHKBOX_Profile_11.Checked))
+			if (this.CHKBOX_Profile_11.Enabled && this.CHKBOX_Profile_11.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_12.Enabled && this.CHKBOX_Profile_12.Checked))
+			if (this.CHKBOX_Profile_12.Enabled && this.CHKBOX_Profile_12.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_13.Enabled && this.CHKBOX_Profile_13.Checked))
+			if (this.CHKBOX_Profile_13.Enabled && this.CHKBOX_Profile_13.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_14.Enabled && this.CHKBOX_Profile_14.Checked))
+			if (this.CHKBOX_Profile_14.Enabled && this.CHKBOX_Profile_14.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_15.Enabled && this.CHKBOX_Profile_15.Checked))
+			if (this.CHKBOX_Profile_15.Enabled && this.CHKBOX_Profile_15.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_16.Enabled && this.CHKBOX_Profile_16.Checked))
+			if (this.CHKBOX_Profile_16.Enabled && this.CHKBOX_Profile_16.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_17.Enabled && this.CHKBOX_Profile_17.Checked))
+			if (this.CHKBOX_Profile_17.Enabled && this.CHKBOX_Profile_17.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_18.Enabled && this.CHKBOX_Profile_18.Checked))
+			if (this.CHKBOX_Profile_18.Enabled && this.CHKBOX_Profile_18.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_19.Enabled && this.CHKBOX_Profile_19.Checked))
+			if (this.CHKBOX_Profile_19.Enabled && this.CHKBOX_Profile_19.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_20.Enabled && this.CHKBOX_Profile_20.Checked))
+			if (this.CHKBOX_Profile_20.Enabled && this.CHKBOX_Profile_20.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_21.Enabled && this.CHKBOX_Profile_21.Checked))
+			if (this.CHKBOX_Profile_21.Enabled && this.CHKBOX_Profile_21.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_22.Enabled && this.CHKBOX_Profile_22.Checked))
+			if (this.CHKBOX_Profile_22.Enabled && this.CHKBOX_Profile_22.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_23.Enabled && this.CHKBOX_Profile_23.Checked))
+			if (this.CHKBOX_Profile_23.Enabled && this.CHKBOX_Profile_23.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_24.Enabled && this.CHKBOX_Profile_24.Checked))
+			if (this.CHKBOX_Profile_24.Enabled && this.CHKBOX_Profile_24.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_25.Enabled && this.CHKBOX_Profile_25.Checked))
+			if (this.CHKBOX_Profile_25.Enabled && this.CHKBOX_Profile_25.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_26.Enabled && this.CHKBOX_Profile_26.Checked))
+			if (this.CHKBOX_Profile_26.Enabled && this.CHKBOX_Profile_26.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_27.Enabled && this.CHKBOX_Profile_27.Checked))
+			if (this.CHKBOX_Profile_27.Enabled && this.CHKBOX_Profile_27.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_28.Enabled && this.CHKBOX_Profile_28.Checked))
+			if (this.CHKBOX_Profile_28.Enabled && this.CHKBOX_Profile_28.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_29.Enabled && this.CHKBOX_Profile_29.Checked))
+			if (this.CHKBOX_Profile_29.Enabled && this.CHKBOX_Profile_29.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_30.Enabled && this.CHKBOX_Profile_30.Checked))
+			if (this.CHKBOX_Profile_30.Enabled && this.CHKBOX_Profile_30.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_31.Enabled && this.CHKBOX_Profile_31.Checked))
+			if (this.CHKBOX_Profile_31.Enabled && this.CHKBOX_Profile_31.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_32.Enabled && this.CHKBOX_Profile_32.Checked))
+			if (this.CHKBOX_Profile_32.Enabled && this.CHKBOX_Profile_32.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_33.Enabled && this.CHKBOX_Profile_33.Checked))
+			if (this.CHKBOX_Profile_33.Enabled && this.CHKBOX_Profile_33.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_34.Enabled && this.CHKBOX_Profile_34.Checked))
+			if (this.CHKBOX_Profile_34.Enabled && this.CHKBOX_Profile_34.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_35.Enabled && this.CHKBOX_Profile_35.Checked))
+			if (this.CHKBOX_Profile_35.Enabled && this.CHKBOX_Profile_35.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_36.Enabled && this.CHKBOX_Profile_36.Checked))
+			if (this.CHKBOX_Profile_36.Enabled && this.CHKBOX_Profile_36.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_37.Enabled && this.CHKBOX_Profile_37.Checked))
+			if (this.CHKBOX_Profile_37.Enabled && this.CHKBOX_Profile_37.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_38.Enabled && this.CHKBOX_Profile_38.Checked))
+			if (this.CHKBOX_Profile_38.Enabled && this.CHKBOX_Profile_38.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_39.Enabled && this.CHKBOX_Profile_39.Checked))
+			if (this.CHKBOX_Profile_39.Enabled && this.CHKBOX_Profile_39.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_40.Enabled && this.CHKBOX_Profile_40.Checked))
+			if (this.CHKBOX_Profile_40.Enabled && this.CHKBOX_Profile_40.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_41.Enabled && this.CHKBOX_Profile_41.Checked))
+			if (this.CHKBOX_Profile_41.Enabled && this.CHKBOX_Profile_41.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_42.Enabled && this.CHKBOX_Profile_42.Checked))
+			if (this.CHKBOX_Profile_42.Enabled && this.CHKBOX_Profile_42.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_43.Enabled && this.CHKBOX_Profile_43.Checked))
+			if (this.CHKBOX_Profile_43.Enabled && this.CHKBOX_Profile_43.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_44.Enabled && this.CHKBOX_Profile_44.Checked))
+			if (this.CHKBOX_Profile_44.Enabled && this.CHKBOX_Profile_44.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_45.Enabled && this.CHKBOX_Profile_45.Checked))
+			if (this.CHKBOX_Profile_45.Enabled && this.CHKBOX_Profile_45.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_46.Enabled && this.CHKBOX_Profile_46.Checked))
+			if (this.CHKBOX_Profile_46.Enabled && this.CHKBOX_Profile_46.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_47.Enabled && this.CHKBOX_Profile_47.Checked))
+			if (this.CHKBOX_Profile_47.Enabled && this.CHKBOX_Profile_47.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_48.Enabled && this.CHKBOX_Profile_48.Checked))
+			if (this.CHKBOX_Profile_48.Enabled && this.CHKBOX_Profile_48.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
-			if ((this.CHKBOX_Profile_49.Enabled && this.CHKBOX_Profile_49.Checked))
+			if (this.CHKBOX_Profile_49.Enabled && this.CHKBOX_Profile_49.Checked)
 			{
-				b += 1;
+				ticked += 1;
 			}
 			// For example, three ticked enabled boxes while isLoadingProfileNames is true still
 			// leave the button disabled, and zero ticked boxes always do.
-			if (b > 0 && !this.isLoadingProfileNames)
+			if (ticked > 0 && !this.isLoadingProfileNames)
 			{
 				this.BTN_FromStation.Enabled = true;
 				return;
@@ -1688,20 +1688,10 @@ namespace CalleZa
 			// Indexes outside 0 to 49 are dropped with no error.
 			if (index >= 0 && index < this.checkBoxes.Count)
 			{
-				CheckBox checkBox = this.checkBoxes[index];
-				string name2;
-				if (name != null)
-				{
-					name2 = name;
-				}
-				else
-				{
-					// A null name is shown as an empty string, which leaves only the number.
-					name2 = "";
-				}
+				// A null name is shown as an empty string, which leaves only the number.
 				// {0,2} right-aligns the number to two characters so the names line up. Index 0
 				// with name "A" gives " 1 A", and index 9 gives "10 A".
-				checkBox.Text = string.Format("{0,2} {1}", index + 1, name2);
+				this.checkBoxes[index].Text = string.Format("{0,2} {1}", index + 1, name ?? "");
 			}
 		}
 

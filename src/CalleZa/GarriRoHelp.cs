@@ -12,17 +12,17 @@ namespace CalleZa
 
     public GarriRoHelp()
     {
-      bool flag = false;
+      bool initialized = false;
       try
       {
         this.InitializeComponent();
-        flag = true;
+        initialized = true;
       }
       finally
       {
         // If InitializeComponent throws, the half-built form is disposed before the exception
         // propagates.
-        if (!flag)
+        if (!initialized)
           base.Dispose(true);
       }
     }
@@ -35,21 +35,20 @@ namespace CalleZa
     private void InitializeComponent()
     {
       ComponentResourceManager resources = new ComponentResourceManager(typeof (GarriRoHelp));
-      PictureBox pictureBox = new PictureBox();
-      this.pictureBox1 = pictureBox;
-      ((ISupportInitialize) pictureBox).BeginInit();
+      this.pictureBox1 = new PictureBox();
+      ((ISupportInitialize) this.pictureBox1).BeginInit();
       this.SuspendLayout();
       this.pictureBox1.Image = (Image) resources.GetObject("pictureBox1.Image");
       this.pictureBox1.ImageLocation = "";
-      ((Control) this.pictureBox1).Location = new Point(0, 0);
-      ((Control) this.pictureBox1).Name = "pictureBox1";
-      ((Control) this.pictureBox1).Size = new Size(599, 332);
-      ((Control) this.pictureBox1).TabIndex = 0;
+      this.pictureBox1.Location = new Point(0, 0);
+      this.pictureBox1.Name = "pictureBox1";
+      this.pictureBox1.Size = new Size(599, 332);
+      this.pictureBox1.TabIndex = 0;
       this.pictureBox1.TabStop = false;
       this.AutoScaleDimensions = new SizeF(6f, 12f);
       this.AutoScaleMode = AutoScaleMode.Font;
       this.ClientSize = new Size(598, 321);
-      this.Controls.Add((Control) this.pictureBox1);
+      this.Controls.Add(this.pictureBox1);
       this.MaximizeBox = false;
       this.MinimizeBox = false;
       this.Name = nameof (GarriRoHelp);

@@ -9,7 +9,7 @@ namespace CalleZa
 	/// </summary>
 	public class ProfileReName : Form
 	{
-		private Label LBL_NewPRofileName;
+		private Label LBL_NewProfileName;
         private Label LBL_CurrentProfileName;
 		/// <summary>
 		/// BTN_SET needs no Click handler. Its DialogResult of OK closes the modal dialog, and as
@@ -70,7 +70,7 @@ namespace CalleZa
 		{
             this.BTN_CANCEL = new System.Windows.Forms.Button();
             this.TXTBOX_FileName = new System.Windows.Forms.TextBox();
-            this.LBL_NewPRofileName = new System.Windows.Forms.Label();
+            this.LBL_NewProfileName = new System.Windows.Forms.Label();
             this.LBL_CurrentProfileName = new System.Windows.Forms.Label();
             this.BTN_SET = new System.Windows.Forms.Button();
             this.SuspendLayout();
@@ -96,15 +96,15 @@ namespace CalleZa
             this.TXTBOX_FileName.TabIndex = 7;
             this.TXTBOX_FileName.TextChanged += new System.EventHandler(this.TXTBOX_FileName_TextChanged);
             // 
-            // LBL_NewPRofileName
+            // LBL_NewProfileName
             // 
-            this.LBL_NewPRofileName.AutoSize = true;
-            this.LBL_NewPRofileName.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
-            this.LBL_NewPRofileName.Location = new System.Drawing.Point(57, 52);
-            this.LBL_NewPRofileName.Name = "LBL_NewPRofileName";
-            this.LBL_NewPRofileName.Size = new System.Drawing.Size(160, 15);
-            this.LBL_NewPRofileName.TabIndex = 6;
-            this.LBL_NewPRofileName.Text = "New Profile Name     ： ";
+            this.LBL_NewProfileName.AutoSize = true;
+            this.LBL_NewProfileName.Font = new System.Drawing.Font("MS UI Gothic", 11.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.LBL_NewProfileName.Location = new System.Drawing.Point(57, 52);
+            this.LBL_NewProfileName.Name = "LBL_NewProfileName";
+            this.LBL_NewProfileName.Size = new System.Drawing.Size(160, 15);
+            this.LBL_NewProfileName.TabIndex = 6;
+            this.LBL_NewProfileName.Text = "New Profile Name     ： ";
             // 
             // LBL_CurrentProfileName
             // 
@@ -136,7 +136,7 @@ namespace CalleZa
             this.Controls.Add(this.BTN_SET);
             this.Controls.Add(this.BTN_CANCEL);
             this.Controls.Add(this.TXTBOX_FileName);
-            this.Controls.Add(this.LBL_NewPRofileName);
+            this.Controls.Add(this.LBL_NewProfileName);
             this.Controls.Add(this.LBL_CurrentProfileName);
             this.MaximizeBox = false;
             this.MinimizeBox = false;

@@ -26,7 +26,7 @@ namespace CalleZa
                 InitializeComponent();
                 Text = strMsg;
                 LBL_NowLoading.Text += strMsg;
-                PRGBAR_Loading.Maximum = (int)xucPfNum;
+                PRGBAR_Loading.Maximum = xucPfNum;
                 bInitialized = true;
             }
             finally

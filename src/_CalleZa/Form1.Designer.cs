@@ -8,7 +8,7 @@ namespace _CalleZa {
     /// 使用代码编辑器修改此方法的内容。
     /// </summary>
     private void InitializeComponent() {
-      tabPage2 = new System.Windows.Forms.TabPage();
+      message_tp = new System.Windows.Forms.TabPage();
       message_rtx = new System.Windows.Forms.RichTextBox();
       socket_tp = new System.Windows.Forms.TabPage();
       txt_MeterIP = new System.Windows.Forms.TextBox();
@@ -17,7 +17,7 @@ namespace _CalleZa {
       meterIP_lbl = new System.Windows.Forms.Label();
       meterPort_lbl = new System.Windows.Forms.Label();
       tabControl1 = new System.Windows.Forms.TabControl();
-      tytyu = new System.Windows.Forms.TabPage();
+      result_tp = new System.Windows.Forms.TabPage();
       result_rtx = new System.Windows.Forms.RichTextBox();
       serial_tp = new System.Windows.Forms.TabPage();
       parity_cmb = new System.Windows.Forms.ComboBox();
@@ -586,11 +586,11 @@ namespace _CalleZa {
       lbl_Password2 = new System.Windows.Forms.Label();
       txt_Password = new System.Windows.Forms.TextBox();
       cmb_Password = new System.Windows.Forms.ComboBox();
-      tabPage2.SuspendLayout();
+      message_tp.SuspendLayout();
       socket_tp.SuspendLayout();
       ((System.ComponentModel.ISupportInitialize)(meterPort_nud)).BeginInit();
       tabControl1.SuspendLayout();
-      tytyu.SuspendLayout();
+      result_tp.SuspendLayout();
       serial_tp.SuspendLayout();
       comm_tab.SuspendLayout();
       tpg_Encryption.SuspendLayout();
@@ -620,16 +620,16 @@ namespace _CalleZa {
       meterInfo_gb.SuspendLayout();
       SuspendLayout();
       // 
-      // tabPage2
+      // message_tp
       // 
-      tabPage2.Controls.Add(message_rtx);
-      tabPage2.Location = new System.Drawing.Point(4, 22);
-      tabPage2.Name = "tabPage2";
-      tabPage2.Padding = new System.Windows.Forms.Padding(3);
-      tabPage2.Size = new System.Drawing.Size(300, 630);
-      tabPage2.TabIndex = 1;
-      tabPage2.Text = "报文";
-      tabPage2.UseVisualStyleBackColor = true;
+      message_tp.Controls.Add(message_rtx);
+      message_tp.Location = new System.Drawing.Point(4, 22);
+      message_tp.Name = "message_tp";
+      message_tp.Padding = new System.Windows.Forms.Padding(3);
+      message_tp.Size = new System.Drawing.Size(300, 630);
+      message_tp.TabIndex = 1;
+      message_tp.Text = "报文";
+      message_tp.UseVisualStyleBackColor = true;
       // 
       // message_rtx
       // 
@@ -702,24 +702,24 @@ namespace _CalleZa {
       // tabControl1
       // 
       tabControl1.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
-      tabControl1.Controls.Add(tytyu);
-      tabControl1.Controls.Add(tabPage2);
+      tabControl1.Controls.Add(result_tp);
+      tabControl1.Controls.Add(message_tp);
       tabControl1.Location = new System.Drawing.Point(1036, 28);
       tabControl1.Name = "tabControl1";
       tabControl1.SelectedIndex = 0;
       tabControl1.Size = new System.Drawing.Size(308, 656);
       tabControl1.TabIndex = 152;
       // 
-      // tytyu
+      // result_tp
       // 
-      tytyu.Controls.Add(result_rtx);
-      tytyu.Location = new System.Drawing.Point(4, 22);
-      tytyu.Name = "tytyu";
-      tytyu.Padding = new System.Windows.Forms.Padding(3);
-      tytyu.Size = new System.Drawing.Size(300, 630);
-      tytyu.TabIndex = 0;
-      tytyu.Text = "结果";
-      tytyu.UseVisualStyleBackColor = true;
+      result_tp.Controls.Add(result_rtx);
+      result_tp.Location = new System.Drawing.Point(4, 22);
+      result_tp.Name = "result_tp";
+      result_tp.Padding = new System.Windows.Forms.Padding(3);
+      result_tp.Size = new System.Drawing.Size(300, 630);
+      result_tp.TabIndex = 0;
+      result_tp.Text = "结果";
+      result_tp.UseVisualStyleBackColor = true;
       // 
       // result_rtx
       // 

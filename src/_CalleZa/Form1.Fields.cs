@@ -10,7 +10,7 @@ namespace _CalleZa
             InitializeComponent();
         }
 
-        private System.Windows.Forms.TabPage tabPage2;
+        private System.Windows.Forms.TabPage message_tp;
         private System.Windows.Forms.RichTextBox message_rtx;
         private System.Windows.Forms.TabPage socket_tp;
         private System.Windows.Forms.TextBox txt_MeterIP;
@@ -19,7 +19,7 @@ namespace _CalleZa
         private System.Windows.Forms.Label meterIP_lbl;
         private System.Windows.Forms.Label meterPort_lbl;
         private System.Windows.Forms.TabControl tabControl1;
-        private System.Windows.Forms.TabPage tytyu;
+        private System.Windows.Forms.TabPage result_tp;
         private System.Windows.Forms.RichTextBox result_rtx;
         private System.Windows.Forms.TabPage serial_tp;
         private System.Windows.Forms.ComboBox parity_cmb;

@@ -778,12 +778,12 @@ namespace _CalleZa
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "LANNOREL-D513081-Client(v2023.05.09)";
             this.Load += new System.EventHandler(this.Form1_Load);
-            this.tabPage2.ResumeLayout(false);
+            this.message_tp.ResumeLayout(false);
             this.socket_tp.ResumeLayout(false);
             this.socket_tp.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.meterPort_nud)).EndInit();
             this.tabControl1.ResumeLayout(false);
-            this.tytyu.ResumeLayout(false);
+            this.result_tp.ResumeLayout(false);
             this.serial_tp.ResumeLayout(false);
             this.serial_tp.PerformLayout();
             this.comm_tab.ResumeLayout(false);

@@ -632,9 +632,8 @@ namespace _CalleZa
             #endregion
 
 
-            // tytyu and tabPage2 keep their designer names. Only their captions are set here.
-            this.tytyu.Text = S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "结果", cmb_Language.SelectedIndex);
-            this.tabPage2.Text = S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "报文", cmb_Language.SelectedIndex);
+            this.result_tp.Text = S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "结果", cmb_Language.SelectedIndex);
+            this.message_tp.Text = S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "报文", cmb_Language.SelectedIndex);
             this.send_btn.Text = S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "发送命令", cmb_Language.SelectedIndex);
             this.clearData_btn.Text = S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "清除显示", cmb_Language.SelectedIndex);
             this.btn_TariffRead.Text = S.TranslateByChinses(GlobalDefine.S().LanguageDictionary, "召读", cmb_Language.SelectedIndex);
