@@ -26,7 +26,7 @@ internal class GuideSeries
 	public void SetTopVerticalOffset(double offsetValue)
 	{
 		this.topVerticalOffset = offsetValue;
-		this.RaisPropertyChanged();
+		this.RaisePropertyChanged();
 	}
 
 	public double GetTopHorizontalOffset()
@@ -37,7 +37,7 @@ internal class GuideSeries
 	public void SetTopHorizontalOffset(double offsetValue)
 	{
 		this.topHorizontalOffset = offsetValue;
-		this.RaisPropertyChanged();
+		this.RaisePropertyChanged();
 	}
 
 	public double GetBottomVerticalOffset()
@@ -48,7 +48,7 @@ internal class GuideSeries
 	public void SetBottomVerticalOffset(double offsetValue)
 	{
 		this.bottomVerticalOffset = offsetValue;
-		this.RaisPropertyChanged();
+		this.RaisePropertyChanged();
 	}
 
 	public double GetBottomHorizontalOffset()
@@ -59,7 +59,7 @@ internal class GuideSeries
 	public void SetBottomHorizontalOffset(double offsetValue)
 	{
 		this.bottomHorizontalOffset = offsetValue;
-		this.RaisPropertyChanged();
+		this.RaisePropertyChanged();
 	}
 
 	/// <summary>
@@ -69,17 +69,17 @@ internal class GuideSeries
 	public void SetTopOffset(double horizontalOffsetValue, double verticalOffsetValue)
 	{
 		this.topVerticalOffset = verticalOffsetValue;
-		this.RaisPropertyChanged();
+		this.RaisePropertyChanged();
 		this.topHorizontalOffset = horizontalOffsetValue;
-		this.RaisPropertyChanged();
+		this.RaisePropertyChanged();
 	}
 
 	public void SetBottomOffset(double horizontalOffsetValue, double verticalOffsetValue)
 	{
 		this.bottomVerticalOffset = verticalOffsetValue;
-		this.RaisPropertyChanged();
+		this.RaisePropertyChanged();
 		this.bottomHorizontalOffset = horizontalOffsetValue;
-		this.RaisPropertyChanged();
+		this.RaisePropertyChanged();
 	}
 
 	public unsafe List<DataPoint> GetTopPoints()
@@ -138,13 +138,13 @@ internal class GuideSeries
 		}
 		if (this.profile->bottomFormat == 0)
 		{
-			points.Add(new DataPoint(this.bottomHorizontalOffset + 0.0, this.bottomVerticalOffset));
+			points.Add(new DataPoint(this.bottomHorizontalOffset, this.bottomVerticalOffset));
 			if (this.profile->bottomTime != 0)
 			{
 				double targetTemp = (double)this.profile->bottomTemp;
 				// Ramp time is the temperature change over bottomTime: 20 to 80 with bottomTime 3
 				// adds 20 to X.
-				double duration = (double)System.Math.Abs(targetTemp - points[points.Count - 1].YValues[0]) / (double)this.profile->bottomTime;
+				double duration = System.Math.Abs(targetTemp - points[points.Count - 1].YValues[0]) / (double)this.profile->bottomTime;
 				points.Add(new DataPoint(points[points.Count - 1].XValue + duration, (double)this.profile->bottomTemp));
 			}
 			else
@@ -156,7 +156,7 @@ internal class GuideSeries
 		return points;
 	}
 
-	private void RaisPropertyChanged()
+	private void RaisePropertyChanged()
 	{
 		EventArgs eventArgs = new EventArgs();
 		// Copying the handler first avoids a null call if the last subscriber leaves after the

@@ -161,7 +161,7 @@ namespace _CalleZa
         {
         }
 
-        private void tabPage1_Click(object sender, EventArgs e)
+        private void tp_readSumElectric_Click(object sender, EventArgs e)
         {
         }
 

@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 
-
-using System.Security.Permissions;
 namespace _CalleZa
 {
     public partial class Form1: Form
@@ -393,7 +391,7 @@ namespace _CalleZa
             this.tp_readSumElectric.TabIndex = 5;
             this.tp_readSumElectric.Text = "读取总电量";
             this.tp_readSumElectric.UseVisualStyleBackColor = true;
-            this.tp_readSumElectric.Click += new System.EventHandler(this.tabPage1_Click);
+            this.tp_readSumElectric.Click += new System.EventHandler(this.tp_readSumElectric_Click);
             // 
             // checkBox4
             // 
