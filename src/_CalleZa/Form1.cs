@@ -1,9 +1,6 @@
 using System.Windows.Forms;
-using System.Net.Sockets;
-using System.IO.Ports;
 using SolletixPC;
 using XTYF.Tools;
-using System.Data;
 
 
 
